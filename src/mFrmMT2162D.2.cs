@@ -208,7 +208,7 @@ namespace MT2162D
 					rowFind["VAT_T_TAXABLE_URI"] = Convert.ToDecimal(rowFind["VAT_T_TAXABLE_URI"]) + ModMT2162D_Main.gItemData.decVat_T_Taxable_Uri; 
 					rowFind["VAT_T_TAXABLE_TAX"] = Convert.ToDecimal(rowFind["VAT_T_TAXABLE_TAX"]) + ModMT2162D_Main.gItemData.decVat_T_Taxable_Tax; 
 					rowFind["VAT_T_TAXABLE_URIS"] = Convert.ToDecimal(rowFind["VAT_T_TAXABLE_URIS"]) + ModMT2162D_Main.gItemData.decVat_T_Taxable_Uris; 
-					rowFind["VAT_N_TAXABLE_URI"] = Convert.ToDecimal(rowFind["VAT_N_TAXABLE_URI"]) + ModMT2162D_Main.gItemData.decVat_N_Taxable_Uris; 
+					rowFind["VAT_N_TAXABLE_URI"] = Convert.ToDecimal(rowFind["VAT_N_TAXABLE_URI"]) + ModMT2162D_Main.gItemData.decVat_N_Taxable_Uri; 
 					rowFind["VAT_N_TAXABLE_TAX"] = Convert.ToDecimal(rowFind["VAT_N_TAXABLE_TAX"]) + ModMT2162D_Main.gItemData.decVat_N_Taxable_Tax; 
 					rowFind["VAT_N_TAXABLE_URIS"] = Convert.ToDecimal(rowFind["VAT_N_TAXABLE_URIS"]) + ModMT2162D_Main.gItemData.decVat_N_Taxable_Uris; 
 					break;
