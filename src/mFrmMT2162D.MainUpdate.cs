@@ -1,11 +1,5 @@
-#pragma warning disable 0219,0414,0168
 using System;
-using System.Windows.Forms;
 using System.Data;
-
-
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace MT2162D
 {

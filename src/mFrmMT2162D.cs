@@ -3,10 +3,7 @@ using System.IO;
 using System.Reflection;
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
-using NnsTextBox;
 using System.Data;
-using System.Data.OracleClient;
-using Microsoft.VisualBasic.CompilerServices;
 namespace MT2162D
 {
 	public partial class mFrmMT2162D : System.Windows.Forms.Form
