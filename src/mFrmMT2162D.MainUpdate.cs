@@ -10,11 +10,11 @@ namespace MT2162D
 		/// running totals on rowFind. Only the columns for the matching case are touched inside the
 		/// switch. The block and line after it run for every call, whatever the type.
 		/// </summary>
-		private void subMain_Update(int intTYpe, DataRow rowFind)
+		private void subMain_Update(int intType, DataRow rowFind)
 		{
-			// An intTYpe that matches no case leaves the category columns unchanged. It still
+			// An intType that matches no case leaves the category columns unchanged. It still
 			// reaches the one-time discount copy and the net sales addition below.
-			switch (intTYpe)
+			switch (intType)
 			{
 				case 01 : 
 					// Every accumulation reads the column back through Convert.ToDecimal. A column
@@ -50,7 +50,7 @@ namespace MT2162D
 					rowFind["URI_SNEBIK_S_KAI"] = Convert.ToDecimal(rowFind["URI_SNEBIK_S_KAI"]) + ModMT2162D_Main.gItemData.decUri_Snebik_S_Kai; 
 					rowFind["URI_SNEBIK_S_KIN"] = Convert.ToDecimal(rowFind["URI_SNEBIK_S_KIN"]) + ModMT2162D_Main.gItemData.decUri_Snebik_S_Kin; 
 					break;
-				// Each tender case takes two intTYpe labels, and some of them are named constants.
+				// Each tender case takes two intType labels, and some of them are named constants.
 				// Both labels of a pair must stay out of every other case, because C# rejects
 				// duplicate case labels at compile time.
 				case 09 : case C_得意先 : 
@@ -286,7 +286,7 @@ namespace MT2162D
 				mintInitFlag_Sub = 1;
 			}
 
-			// This is added on every call, outside the switch, so an unmatched intTYpe still
+			// This is added on every call, outside the switch, so an unmatched intType still
 			// contributes. For example, three calls carrying 100, 250 and 50 raise URI_J_URI_KIN
 			// by 400. Calling more than once for the same data counts it again.
 			rowFind["URI_J_URI_KIN"] = Convert.ToDecimal(rowFind["URI_J_URI_KIN"]) + ModMT2162D_Main.gItemData.decUri_J_Uri_Kin; 
