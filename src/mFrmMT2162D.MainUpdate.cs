@@ -50,35 +50,35 @@ namespace MT2162D
 					rowFind["URI_SNEBIK_S_KAI"] = Convert.ToDecimal(rowFind["URI_SNEBIK_S_KAI"]) + ModMT2162D_Main.gItemData.decUri_Snebik_S_Kai; 
 					rowFind["URI_SNEBIK_S_KIN"] = Convert.ToDecimal(rowFind["URI_SNEBIK_S_KIN"]) + ModMT2162D_Main.gItemData.decUri_Snebik_S_Kin; 
 					break;
-				// Each tender case takes two intType labels, and some of them are named constants.
+				// Each tender case takes two intType labels, such as 9 and 10 for tender 1.
 				// Both labels of a pair must stay out of every other case, because C# rejects
 				// duplicate case labels at compile time.
-				case 09 : case C_得意先 : 
+				case 09 : case 10 : 
 					rowFind["TEN_1_KAI"] = Convert.ToDecimal(rowFind["TEN_1_KAI"]) + ModMT2162D_Main.gItemData.decTen_1_Kai; 
 					rowFind["TEN_1_KIN"] = Convert.ToDecimal(rowFind["TEN_1_KIN"]) + ModMT2162D_Main.gItemData.decTen_1_Kin; 
 					break;
-				// The named constant and 12 both land here. They add into the same TEN_2 columns,
+				// 11 and 12 both land here. They add into the same TEN_2 columns,
 				// so the report cannot tell them apart afterwards.
-				case C_担当者 : case 12 : 
+				case 11 : case 12 : 
 					rowFind["TEN_2_KAI"] = Convert.ToDecimal(rowFind["TEN_2_KAI"]) + ModMT2162D_Main.gItemData.decTen_2_Kai; 
 					rowFind["TEN_2_KIN"] = Convert.ToDecimal(rowFind["TEN_2_KIN"]) + ModMT2162D_Main.gItemData.decTen_2_Kin; 
 					// TEN_Data2_KIN is a single accumulator shared by tenders 2 to 10, and each
-					// tender adds its own Kin2 value to it. Tender 1, types 9 and C_得意先, does not
+					// tender adds its own Kin2 value to it. Tender 1, types 9 and 10, does not
 					// feed it. Its value is therefore the sum over all those tender types seen so
 					// far.
 					rowFind["TEN_Data2_KIN"] = Convert.ToDecimal(rowFind["TEN_Data2_KIN"]) + ModMT2162D_Main.gItemData.decTen_02_Kin2; 
 					break;
-				case 13 : case C_レポート : 
+				case 13 : case 14 : 
 					rowFind["TEN_3_KAI"] = Convert.ToDecimal(rowFind["TEN_3_KAI"]) + ModMT2162D_Main.gItemData.decTen_3_Kai; 
 					rowFind["TEN_3_KIN"] = Convert.ToDecimal(rowFind["TEN_3_KIN"]) + ModMT2162D_Main.gItemData.decTen_3_Kin; 
 					rowFind["TEN_Data2_KIN"] = Convert.ToDecimal(rowFind["TEN_Data2_KIN"]) + ModMT2162D_Main.gItemData.decTen_03_Kin2; 
 					break;
-				case C_レジ : case 16 : 
+				case 15 : case 16 : 
 					rowFind["TEN_4_KAI"] = Convert.ToDecimal(rowFind["TEN_4_KAI"]) + ModMT2162D_Main.gItemData.decTen_4_Kai; 
 					rowFind["TEN_4_KIN"] = Convert.ToDecimal(rowFind["TEN_4_KIN"]) + ModMT2162D_Main.gItemData.decTen_4_Kin; 
 					rowFind["TEN_Data2_KIN"] = Convert.ToDecimal(rowFind["TEN_Data2_KIN"]) + ModMT2162D_Main.gItemData.decTen_04_Kin2; 
 					break;
-				case C_F設定 : case 18 : 
+				case 17 : case 18 : 
 					rowFind["TEN_5_KAI"] = Convert.ToDecimal(rowFind["TEN_5_KAI"]) + ModMT2162D_Main.gItemData.decTen_5_Kai; 
 					rowFind["TEN_5_KIN"] = Convert.ToDecimal(rowFind["TEN_5_KIN"]) + ModMT2162D_Main.gItemData.decTen_5_Kin; 
 					rowFind["TEN_Data2_KIN"] = Convert.ToDecimal(rowFind["TEN_Data2_KIN"]) + ModMT2162D_Main.gItemData.decTen_05_Kin2; 
@@ -237,9 +237,7 @@ namespace MT2162D
 					rowFind["PNT_ADD"] = Convert.ToDecimal(rowFind["PNT_ADD"]) + ModMT2162D_Main.gItemData.decPnt_Add; 
 					rowFind["PNT_ADJUSTMENT"] = Convert.ToDecimal(rowFind["PNT_ADJUSTMENT"]) + ModMT2162D_Main.gItemData.decPnt_Adjustment; 
 					break;
-				// Cancel 1 is keyed by a named constant, while cancel 2 and the voids use literal
-				// numbers 92 to 94.
-				case C_担当者変更 : 
+				case 91 : 
 					rowFind["CANCEL1_KAI"] = Convert.ToDecimal(rowFind["CANCEL1_KAI"]) + ModMT2162D_Main.gItemData.decCANCEL1_Kai; 
 					rowFind["CANCEL1_KIN"] = Convert.ToDecimal(rowFind["CANCEL1_KIN"]) + ModMT2162D_Main.gItemData.decCANCEL1_Kin; 
 					break;

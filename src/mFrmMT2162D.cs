@@ -8,14 +8,6 @@ namespace MT2162D
 {
 	public partial class mFrmMT2162D : System.Windows.Forms.Form
 	{
-		// Transaction types whose two codes in subMain_Update's switch are named.
-		private const int C_得意先 = 10;
-		private const int C_担当者 = 11;
-		private const int C_レポート = 14;
-		private const int C_レジ = 15;
-		private const int C_F設定 = 17;
-		private const int C_担当者変更 = 91;
-
 		/// <summary>
 		/// 0 until subMain_Update has set the URI_NEBIK columns of the register being added.
 		/// </summary>
